@@ -42,13 +42,13 @@ namespace MyControl
             get { return _isChecked; }
             set
             {
-                _isChecked = value;
-                // Only the flag is stored here. MeunButton_Click sees it already set and returns
-                // at once, so no styling or sibling reset runs.
-                if (_isChecked)
+                // Checking an unchecked button selects it as a click does; MeunButton_Click sets
+                // the flag itself.
+                if (value && !_isChecked)
                 {
                     MeunButton_Click(null, null);
                 }
+                _isChecked = value;
             }
         }
 
@@ -115,13 +115,13 @@ namespace MyControl
 
         public void MeunButton_Click(object sender, EventArgs e)
         {
-            // This early return also ends the call back from the isChecked setter at the next
-            // step, which would otherwise recurse.
+            // A click on the button already checked changes nothing. The flag is set on the field,
+            // not through isChecked, whose setter calls back here.
             if (isChecked)
             {
                 return;
             }
-            isChecked = true;
+            _isChecked = true;
             this.BackColor = System.Drawing.ColorTranslator.FromHtml("#FFFFFF");
             lb_Text.ForeColor = System.Drawing.ColorTranslator.FromHtml("#4789C9");
 

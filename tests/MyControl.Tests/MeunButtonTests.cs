@@ -57,6 +57,19 @@ namespace MyControl.Tests
         }
 
         [Fact]
+        public void SettingIsCheckedSelectsTheButtonAsAClickDoes()
+        {
+            var buttons = Group(2);
+            using (Host.Place(buttons))
+            {
+                Host.Raise(buttons[0], "OnClick", EventArgs.Empty);
+                buttons[1].isChecked = true;
+                AssertChecked(buttons[1]);
+                AssertRestored(buttons[0]);
+            }
+        }
+
+        [Fact]
         public void ALeftPressRaisesMyButtonClickWithTheMeunButton()
         {
             var buttons = Group(2);
