@@ -162,7 +162,11 @@ namespace MyControl
         }
         private void MeunButton_Load(object sender, EventArgs e)
         {
-            this.BackColor = System.Drawing.ColorTranslator.FromHtml("#F1F4FA");
+            // A button checked before it is shown keeps its checked colour.
+            if (!isChecked)
+            {
+                this.BackColor = System.Drawing.ColorTranslator.FromHtml("#F1F4FA");
+            }
         }
 
         private void lb_Text_MouseDown(object sender, MouseEventArgs e)

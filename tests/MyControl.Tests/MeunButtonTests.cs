@@ -59,11 +59,12 @@ namespace MyControl.Tests
         [Fact]
         public void SettingIsCheckedSelectsTheButtonAsAClickDoes()
         {
+            // As a host's InitializeComponent does, before the buttons are shown and loaded.
             var buttons = Group(2);
+            Host.Raise(buttons[0], "OnClick", EventArgs.Empty);
+            buttons[1].isChecked = true;
             using (Host.Place(buttons))
             {
-                Host.Raise(buttons[0], "OnClick", EventArgs.Empty);
-                buttons[1].isChecked = true;
                 AssertChecked(buttons[1]);
                 AssertRestored(buttons[0]);
             }
