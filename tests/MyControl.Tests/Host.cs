@@ -38,5 +38,22 @@ namespace MyControl.Tests
             Assert.NotNull(shown);
             Assert.Equal(((Bitmap)Images.GetObject(name)).GetPixel(0, 0), ((Bitmap)shown).GetPixel(0, 0));
         }
+
+        /// <summary>
+        /// Moves the pointer onto the target, presses and releases the left button and leaves,
+        /// checking the image shown after each step.
+        /// </summary>
+        public static void AssertPointerImages(Control target, Func<Image> shown, string idle, string hover, string pressed, string released)
+        {
+            AssertImage(idle, shown());
+            Raise(target, "OnMouseEnter", EventArgs.Empty);
+            AssertImage(hover, shown());
+            Raise(target, "OnMouseDown", LeftButton);
+            AssertImage(pressed, shown());
+            Raise(target, "OnMouseUp", LeftButton);
+            AssertImage(released, shown());
+            Raise(target, "OnMouseLeave", EventArgs.Empty);
+            AssertImage(idle, shown());
+        }
     }
 }

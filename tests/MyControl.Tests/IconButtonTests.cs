@@ -34,16 +34,8 @@ namespace MyControl.Tests
                 type.GetEvent("My_MouseEnter").AddEventHandler(control, new EventHandler((s, e) => entered++));
                 type.GetEvent("My_ButtonClick").AddEventHandler(control, new EventHandler((s, e) => clickSender = s));
 
-                Host.AssertImage(images + "01", button.BackgroundImage);
-                Host.Raise(button, "OnMouseEnter", EventArgs.Empty);
-                Host.AssertImage(images + "02", button.BackgroundImage);
+                Host.AssertPointerImages(button, () => button.BackgroundImage, images + "01", images + "02", images + "03", images + "02");
                 Assert.Equal(1, entered);
-                Host.Raise(button, "OnMouseDown", Host.LeftButton);
-                Host.AssertImage(images + "03", button.BackgroundImage);
-                Host.Raise(button, "OnMouseUp", Host.LeftButton);
-                Host.AssertImage(images + "02", button.BackgroundImage);
-                Host.Raise(button, "OnMouseLeave", EventArgs.Empty);
-                Host.AssertImage(images + "01", button.BackgroundImage);
                 button.PerformClick();
                 Assert.Same(button, clickSender);
             }

@@ -21,17 +21,9 @@ namespace MyControl.Tests
                 Assert.Equal("Get", buttonG.btn_Get.Text);
                 Assert.Equal(buttonG.ClientSize, buttonG.btn_Get.Size);
 
-                Host.AssertImage("GetBg01", buttonG.btn_Get.BackgroundImage);
-                Host.Raise(buttonG.btn_Get, "OnMouseEnter", EventArgs.Empty);
-                Host.AssertImage("Getbg", buttonG.btn_Get.BackgroundImage);
+                Host.AssertPointerImages(buttonG.btn_Get, () => buttonG.btn_Get.BackgroundImage, "GetBg01", "Getbg", "Getbg03", "Getbg");
                 Assert.Equal(1, entered);
                 Host.Raise(buttonG.btn_Get, "OnMouseDown", RightButton);
-                Host.AssertImage("Getbg", buttonG.btn_Get.BackgroundImage);
-                Host.Raise(buttonG.btn_Get, "OnMouseDown", Host.LeftButton);
-                Host.AssertImage("Getbg03", buttonG.btn_Get.BackgroundImage);
-                Host.Raise(buttonG.btn_Get, "OnMouseUp", Host.LeftButton);
-                Host.AssertImage("Getbg", buttonG.btn_Get.BackgroundImage);
-                Host.Raise(buttonG.btn_Get, "OnMouseLeave", EventArgs.Empty);
                 Host.AssertImage("GetBg01", buttonG.btn_Get.BackgroundImage);
                 buttonG.btn_Get.PerformClick();
                 Assert.Equal(1, clicked);
@@ -46,12 +38,7 @@ namespace MyControl.Tests
             {
                 var clicked = 0;
                 buttonS.My_ButtonClick += (s, e) => clicked++;
-                Host.Raise(buttonS.btn_Get, "OnMouseEnter", EventArgs.Empty);
-                Host.AssertImage("Setbg02", buttonS.btn_Get.BackgroundImage);
-                Host.Raise(buttonS.btn_Get, "OnMouseDown", Host.LeftButton);
-                Host.AssertImage("Setbg03", buttonS.btn_Get.BackgroundImage);
-                Host.Raise(buttonS.btn_Get, "OnMouseUp", Host.LeftButton);
-                Host.AssertImage("Setbg01", buttonS.btn_Get.BackgroundImage);
+                Host.AssertPointerImages(buttonS.btn_Get, () => buttonS.btn_Get.BackgroundImage, "Setbg01", "Setbg02", "Setbg03", "Setbg01");
                 buttonS.btn_Get.PerformClick();
                 Assert.Equal(1, clicked);
             }
@@ -65,16 +52,9 @@ namespace MyControl.Tests
             {
                 var label = buttonConn.Controls["label1"];
                 Assert.Equal("Connect", label.Text);
-                Host.AssertImage("ConnRead01", buttonConn.BackgroundImage);
-                Host.Raise(label, "OnMouseEnter", EventArgs.Empty);
-                Host.AssertImage("ConnRead02", buttonConn.BackgroundImage);
+                Host.AssertPointerImages(buttonConn, () => buttonConn.BackgroundImage, "ConnRead01", "ConnRead02", "ConnRead03", "ConnRead02");
+                Host.AssertPointerImages(label, () => buttonConn.BackgroundImage, "ConnRead01", "ConnRead02", "ConnRead03", "ConnRead02");
                 Host.Raise(buttonConn, "OnMouseDown", RightButton);
-                Host.AssertImage("ConnRead02", buttonConn.BackgroundImage);
-                Host.Raise(buttonConn, "OnMouseDown", Host.LeftButton);
-                Host.AssertImage("ConnRead03", buttonConn.BackgroundImage);
-                Host.Raise(buttonConn, "OnMouseUp", Host.LeftButton);
-                Host.AssertImage("ConnRead02", buttonConn.BackgroundImage);
-                Host.Raise(buttonConn, "OnMouseLeave", EventArgs.Empty);
                 Host.AssertImage("ConnRead01", buttonConn.BackgroundImage);
             }
         }
@@ -94,15 +74,8 @@ namespace MyControl.Tests
                 Host.Raise(buttonQuery, "OnClick", EventArgs.Empty);
                 Assert.Same(buttonQuery, sender);
 
-                Host.AssertImage("QueryD01", buttonQuery.BackgroundImage);
-                Host.Raise(buttonQuery, "OnMouseEnter", EventArgs.Empty);
-                Host.AssertImage("QueryD02", buttonQuery.BackgroundImage);
-                Host.Raise(label, "OnMouseDown", Host.LeftButton);
-                Host.AssertImage("QueryD03", buttonQuery.BackgroundImage);
-                Host.Raise(label, "OnMouseUp", Host.LeftButton);
-                Host.AssertImage("QueryD02", buttonQuery.BackgroundImage);
-                Host.Raise(label, "OnMouseLeave", EventArgs.Empty);
-                Host.AssertImage("QueryD01", buttonQuery.BackgroundImage);
+                Host.AssertPointerImages(buttonQuery, () => buttonQuery.BackgroundImage, "QueryD01", "QueryD02", "QueryD03", "QueryD02");
+                Host.AssertPointerImages(label, () => buttonQuery.BackgroundImage, "QueryD01", "QueryD02", "QueryD03", "QueryD02");
             }
         }
     }
