@@ -121,8 +121,8 @@ namespace MyControl
 
 		private void pl_add_Click(object sender, EventArgs e)
 		{
-			// Throws if the box holds text that is not an integer.
-			int antPower=Convert.ToInt32(this.lb_antPower.Text);
+			// An empty box or text that is not an integer counts as 0.
+			int.TryParse(this.lb_antPower.Text,out int antPower);
 			// Clamps at maxPower. With the default 36, a value of 36 stays 36 and 35 becomes 36.
 			if((antPower+1)>maxPower)
 			{
@@ -132,15 +132,19 @@ namespace MyControl
 			{
 				antPower=antPower+1;
 			}
+			bool held=this.lb_antPower.Text==antPower.ToString();
 			this.lb_antPower.Text=antPower.ToString();
-			// Assigning an unchanged Text raises no TextChanged. This call still notifies
-			// subscribers when the value is held at a limit.
-			this.lb_antPower_TextChanged(this.lb_antPower,e);
+			// Assigning an unchanged Text raises no TextChanged, so this call notifies
+			// subscribers only when the value is held at a limit.
+			if(held)
+			{
+				this.lb_antPower_TextChanged(this.lb_antPower,e);
+			}
 		}
 
 		private void pl_j_Click(object sender, EventArgs e)
 		{
-			int antPower=Convert.ToInt32(this.lb_antPower.Text);
+			int.TryParse(this.lb_antPower.Text,out int antPower);
 			// Clamps at minPower. With the default 0, a value of 0 stays 0.
 			if((antPower-1)<minPower)
 			{
@@ -150,8 +154,12 @@ namespace MyControl
 			{
 				antPower=antPower-1;
 			}
+			bool held=this.lb_antPower.Text==antPower.ToString();
 			this.lb_antPower.Text=antPower.ToString();
-			this.lb_antPower_TextChanged(this.lb_antPower,e);
+			if(held)
+			{
+				this.lb_antPower_TextChanged(this.lb_antPower,e);
+			}
 		}
 
 		private void lb_antPower_TextChanged(object sender, EventArgs e)

@@ -35,6 +35,22 @@ namespace MyControl.Tests
         }
 
         [Fact]
+        public void PlusAndMinusOnAnEmptyOrUnreadableBoxCountFromZero()
+        {
+            var antBox = new AntBox();
+            using (Host.Place(antBox))
+            {
+                antBox.lb_antPower.Text = "";
+                Host.Raise(antBox.Controls["pl_add"], "OnClick", EventArgs.Empty);
+                Assert.Equal("1", antBox.lb_antPower.Text);
+
+                antBox.lb_antPower.Text = "abc";
+                Host.Raise(antBox.Controls["pl_j"], "OnClick", EventArgs.Empty);
+                Assert.Equal("0", antBox.lb_antPower.Text);
+            }
+        }
+
+        [Fact]
         public void TypedValueRaisesMyTextChanged()
         {
             var antBox = new AntBox();
