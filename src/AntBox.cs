@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace MyControl
@@ -21,7 +20,8 @@ namespace MyControl
 		/// </summary>
 		public int minPower;
 
-		private EventHandler myTextChanged;
+		[Description("值改变事件"), Category("自定义事件")]
+		public event EventHandler My_TextChanged;
 
 		private IContainer components;
 		private Panel pl_j;
@@ -29,38 +29,6 @@ namespace MyControl
 		public TextBox lb_antPower;
 
 		public int maxPower = 36;	// maxPower定义天线输出功率的最大值，默认设置为36
-
-		[Description("值改变事件"), Category("自定义事件")]
-		public event EventHandler My_TextChanged
-		{
-			add
-			{
-				// Subscribes without a lock. If another thread replaced the list between the read
-				// and the swap, CompareExchange returns that newer list and the loop retries on
-				// it.
-				EventHandler eventHandler = this.myTextChanged;
-				EventHandler eventHandler2;
-				do
-				{
-					eventHandler2 = eventHandler;
-					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.myTextChanged, value2, eventHandler2);
-				}
-				while (eventHandler != eventHandler2);
-			}
-			remove
-			{
-				EventHandler eventHandler = this.myTextChanged;
-				EventHandler eventHandler2;
-				do
-				{
-					eventHandler2 = eventHandler;
-					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.myTextChanged, value2, eventHandler2);
-				}
-				while (eventHandler != eventHandler2);
-			}
-		}
 
 		public AntBox()
 		{
@@ -164,9 +132,9 @@ namespace MyControl
 
 		private void lb_antPower_TextChanged(object sender, EventArgs e)
 		{
-			if (this.myTextChanged != null)
+			if (this.My_TextChanged != null)
 			{
-				this.myTextChanged(sender, e);
+				this.My_TextChanged(sender, e);
 			}
 		}
 

@@ -2,7 +2,6 @@ using MyControl.Properties;
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace MyControl
@@ -13,9 +12,11 @@ namespace MyControl
 	/// </summary>
 	public class ButtonG : UserControl
 	{
-		private EventHandler myButtonClick;
+		[Category("自定义事件"), Description("单击事件")]
+		public event EventHandler My_ButtonClick;
 
-		private EventHandler myButtonEnter;
+		[Category("自定义事件"), Description("鼠标进入控件")]
+		public event EventHandler My_ButtonEnter;
 
 		private IContainer components;
 		public Button btn_Get;
@@ -35,66 +36,6 @@ namespace MyControl
 			}
 		}
 
-		[Category("自定义事件"), Description("单击事件")]
-		public event EventHandler My_ButtonClick
-		{
-			add
-			{
-				// Subscribes with the same lock-free compare-and-retry loop as the other custom
-				// events.
-				EventHandler eventHandler = this.myButtonClick;
-				EventHandler eventHandler2;
-				do
-				{
-					eventHandler2 = eventHandler;
-					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.myButtonClick, value2, eventHandler2);
-				}
-				while (eventHandler != eventHandler2);
-			}
-			remove
-			{
-				EventHandler eventHandler = this.myButtonClick;
-				EventHandler eventHandler2;
-				do
-				{
-					eventHandler2 = eventHandler;
-					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.myButtonClick, value2, eventHandler2);
-				}
-				while (eventHandler != eventHandler2);
-			}
-		}
-
-		[Category("自定义事件"), Description("鼠标进入控件")]
-		public event EventHandler My_ButtonEnter
-		{
-			add
-			{
-				EventHandler eventHandler = this.myButtonEnter;
-				EventHandler eventHandler2;
-				do
-				{
-					eventHandler2 = eventHandler;
-					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.myButtonEnter, value2, eventHandler2);
-				}
-				while (eventHandler != eventHandler2);
-			}
-			remove
-			{
-				EventHandler eventHandler = this.myButtonEnter;
-				EventHandler eventHandler2;
-				do
-				{
-					eventHandler2 = eventHandler;
-					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.myButtonEnter, value2, eventHandler2);
-				}
-				while (eventHandler != eventHandler2);
-			}
-		}
-
 		public ButtonG()
 		{
 			this.InitializeComponent();
@@ -107,9 +48,9 @@ namespace MyControl
 		{
 			this.btn_Get.BackgroundImage = null;
 			this.btn_Get.BackgroundImage = Resources.Getbg;
-			if (this.myButtonEnter != null)
+			if (this.My_ButtonEnter != null)
 			{
-				this.myButtonEnter(sender, e);
+				this.My_ButtonEnter(sender, e);
 			}
 		}
 
@@ -146,9 +87,9 @@ namespace MyControl
 
 		private void btn_Get_Click(object sender, EventArgs e)
 		{
-			if (this.myButtonClick != null)
+			if (this.My_ButtonClick != null)
 			{
-				this.myButtonClick(sender, e);
+				this.My_ButtonClick(sender, e);
 			}
 		}
 

@@ -2,7 +2,6 @@ using MyControl.Properties;
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace MyControl
@@ -13,51 +12,22 @@ namespace MyControl
 	/// </summary>
 	public class ButtonGetEPC : UserControl
 	{
-		private EventHandler myMouseEnter;
+		[Description("悬浮事件"), Category("自定义事件")]
+		public event EventHandler My_MouseEnter;
 
-		private EventHandler myButtonClick;
+		[Description("单击事件"), Category("自定义事件")]
+		public event EventHandler My_ButtonClick;
 
 		private IContainer components;
 		public Button btn_GetEPC;
-
-		[Description("悬浮事件"), Category("自定义事件")]
-		public event EventHandler My_MouseEnter
-		{
-			add
-			{
-				// Lock-free subscribe: retries until CompareExchange confirms no other thread
-				// swapped the list meanwhile.
-				EventHandler eventHandler = this.myMouseEnter;
-				EventHandler eventHandler2;
-				do
-				{
-					eventHandler2 = eventHandler;
-					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.myMouseEnter, value2, eventHandler2);
-				}
-				while (eventHandler != eventHandler2);
-			}
-			remove
-			{
-				EventHandler eventHandler = this.myMouseEnter;
-				EventHandler eventHandler2;
-				do
-				{
-					eventHandler2 = eventHandler;
-					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.myMouseEnter, value2, eventHandler2);
-				}
-				while (eventHandler != eventHandler2);
-			}
-		}
 
 		private void btn_GetEPC_MouseEnter(object sender, EventArgs e)
 		{
 			this.btn_GetEPC.BackgroundImage = null;
 			this.btn_GetEPC.BackgroundImage = Resources.GetEPC02;
-			if (this.myMouseEnter != null)
+			if (this.My_MouseEnter != null)
 			{
-				this.myMouseEnter(sender, e);
+				this.My_MouseEnter(sender, e);
 			}
 		}
 
@@ -87,35 +57,6 @@ namespace MyControl
 			this.btn_GetEPC.BackgroundImage = Resources.GetEPC02;
 		}
 
-		[Description("单击事件"), Category("自定义事件")]
-		public event EventHandler My_ButtonClick
-		{
-			add
-			{
-				EventHandler eventHandler = this.myButtonClick;
-				EventHandler eventHandler2;
-				do
-				{
-					eventHandler2 = eventHandler;
-					EventHandler value2 = (EventHandler)Delegate.Combine(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.myButtonClick, value2, eventHandler2);
-				}
-				while (eventHandler != eventHandler2);
-			}
-			remove
-			{
-				EventHandler eventHandler = this.myButtonClick;
-				EventHandler eventHandler2;
-				do
-				{
-					eventHandler2 = eventHandler;
-					EventHandler value2 = (EventHandler)Delegate.Remove(eventHandler2, value);
-					eventHandler = Interlocked.CompareExchange<EventHandler>(ref this.myButtonClick, value2, eventHandler2);
-				}
-				while (eventHandler != eventHandler2);
-			}
-		}
-
 		public ButtonGetEPC()
 		{
 			this.InitializeComponent();
@@ -124,9 +65,9 @@ namespace MyControl
 		private void btn_GetEPC_Click(object sender, EventArgs e)
 		{
 			// sender is the inner Button, not this control.
-			if (this.myButtonClick != null)
+			if (this.My_ButtonClick != null)
 			{
-				this.myButtonClick(sender, e);
+				this.My_ButtonClick(sender, e);
 			}
 		}
 
