@@ -44,24 +44,21 @@ namespace MyControl
 		{
 			// Amount trimmed from the body width. It is 2 pixels normally and 10 with a cusp, so
 			// the rounded body stops where the triangular tip begins.
-			int num = 2;
+			int trim = 2;
 			g.SmoothingMode = SmoothingMode.AntiAlias;
 			LinearGradientBrush linearGradientBrush = new LinearGradientBrush(rectangle, begin_color, end_color, LinearGradientMode.Vertical);
 			if (cusp)
 			{
-				num = 10;
-				PointF pointF = new PointF((float)(rectangle.Width - 12), (float)(rectangle.Y + 10));
-				PointF pointF2 = new PointF((float)(rectangle.Width - 12), (float)(rectangle.Y + 30));
-				PointF pointF3 = new PointF((float)rectangle.Width, (float)(rectangle.Y + 20));
+				trim = 10;
 				PointF[] points = new PointF[]
 				{
-					pointF,
-					pointF2,
-					pointF3
+					new PointF(rectangle.Width - 12, rectangle.Y + 10),
+					new PointF(rectangle.Width - 12, rectangle.Y + 30),
+					new PointF(rectangle.Width, rectangle.Y + 20)
 				};
 				g.FillPolygon(linearGradientBrush, points);
 			}
-			g.FillPath(linearGradientBrush, AntBox.DrawRoundRect(rectangle.X, rectangle.Y, rectangle.Width - num, rectangle.Height - 1, _radius));
+			g.FillPath(linearGradientBrush, DrawRoundRect(rectangle.X, rectangle.Y, rectangle.Width - trim, rectangle.Height - 1, _radius));
 		}
 
 		// 绘制圆弧形
@@ -83,8 +80,7 @@ namespace MyControl
 		{
 			this.Draw(e.ClipRectangle, e.Graphics, 18, false, ColorTranslator.FromHtml("#ECEFEF4"), Color.FromArgb(8, 39, 57));
 			base.OnPaint(e);
-			Graphics graphics = e.Graphics;
-			graphics.DrawString("其实我是个按钮", new Font("微软雅黑", 9f, FontStyle.Regular), new SolidBrush(ColorTranslator.FromHtml("#ECEFEF4")), new PointF(10f, 10f));
+			e.Graphics.DrawString("其实我是个按钮", new Font("微软雅黑", 9f, FontStyle.Regular), new SolidBrush(ColorTranslator.FromHtml("#ECEFEF4")), new PointF(10f, 10f));
 		}
 
 		private void pl_add_Click(object sender, EventArgs e)
