@@ -22,8 +22,7 @@ namespace MyControl
                     string[] strAry = new string[combobox_1.Items.Count];
                     for (int i = 0; i < combobox_1.Items.Count; i++)
                     {
-                        string aa = combobox_1.Items[i].ToString();
-                        strAry[i] = aa;
+                        strAry[i] = combobox_1.Items[i].ToString();
                     }
                     return strAry;
                 }
