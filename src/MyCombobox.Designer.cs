@@ -52,7 +52,7 @@ namespace MyControl
             this.combobox_1.Size = new System.Drawing.Size(150, 26);
             this.combobox_1.TabIndex = 23;
             this.combobox_1.DropDown += new System.EventHandler(this.combobox_1_DropDown);
-            this.combobox_1.SelectedIndexChanged += new System.EventHandler(this.cbo_ConnType_SelectedIndexChanged);
+            this.combobox_1.SelectedIndexChanged += new System.EventHandler(this.combobox_1_SelectedIndexChanged);
             this.combobox_1.SizeChanged += new System.EventHandler(this.combobox_1_SizeChanged);
             // 
             // MyCombobox

@@ -68,7 +68,7 @@ namespace MyControl
         [Category("自定义事件"), Description("下拉框值改变事件")]
         public event EventHandler My_SelectedIndexChanged;
 
-        private void cbo_ConnType_SelectedIndexChanged(object sender, EventArgs e)
+        private void combobox_1_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Re-raised with this control as sender, so handlers never see the inner combobox.
             if (My_SelectedIndexChanged != null)
